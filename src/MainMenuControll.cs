@@ -9,10 +9,6 @@ public class MainMenuControll : MonoBehaviour
     public Button _More;
     public Button _Policy;
 
-    public MainMenuControll()
-    {
-    }
-
     private void Start()
     {
         // Keeps the display on while the camera preview is shown.
