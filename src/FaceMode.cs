@@ -20,9 +20,9 @@ public class FaceMode : MonoBehaviour
 		cloneRaw.color = rightViewColor[game.ui.chooseItem];
 
 		AspectRatioFitter rawTextureFitter = srcRaw.GetComponent<AspectRatioFitter>();
-		AspectRatioFitter rawTextureFitterLeft = cloneRaw.GetComponent<AspectRatioFitter>();
+		AspectRatioFitter rawTextureFitterRight = cloneRaw.GetComponent<AspectRatioFitter>();
 		// Copies the source aspect so both views keep the same proportions.
-		rawTextureFitterLeft.aspectRatio = rawTextureFitter.aspectRatio;
+		rawTextureFitterRight.aspectRatio = rawTextureFitter.aspectRatio;
 	}
 
 	void OnDisable()
